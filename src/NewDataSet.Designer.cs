@@ -1,0 +1,517 @@
+namespace SOLRIVIK {
+    using System;
+    using System.Data;
+    using System.Xml.Serialization;
+    using System.Diagnostics;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Collections;
+    using System.Runtime.Serialization;
+
+    public partial class NewDataSet : DataSet {
+        public partial class PointToMultiPointInterfaceDataTable : DataTable, IEnumerable {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected PointToMultiPointInterfaceDataTable(SerializationInfo info, StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PointToMultiPointInterfaceDataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PointToMultiPointInterfaceDataTable() {
+                this.TableName = "PointToMultiPointInterface";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn ifIndexColumn {
+                get {
+                    return this.columnifIndex;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn AreaIDColumn {
+                get {
+                    return this.columnAreaID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn InterfaceOutputCostColumn {
+                get {
+                    return this.columnInterfaceOutputCost;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn RetransmissionIntervalColumn {
+                get {
+                    return this.columnRetransmissionInterval;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn InterfaceTransmissionDelayColumn {
+                get {
+                    return this.columnInterfaceTransmissionDelay;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn HelloIntervalColumn {
+                get {
+                    return this.columnHelloInterval;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn RouterDeadIntervalColumn {
+                get {
+                    return this.columnRouterDeadInterval;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn AuthenticationTypeColumn {
+                get {
+                    return this.columnAuthenticationType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn AuthenticationKeyColumn {
+                get {
+                    return this.columnAuthenticationKey;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn PointToMultiPointInterface_IdColumn {
+                get {
+                    return this.columnPointToMultiPointInterface_Id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Router_IdColumn {
+                get {
+                    return this.columnRouter_Id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PointToMultiPointInterfaceRow this[int index] {
+                get {
+                    return ((PointToMultiPointInterfaceRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PointToMultiPointInterfaceRow AddPointToMultiPointInterfaceRow(byte ifIndex, string AreaID, ulong InterfaceOutputCost, ushort RetransmissionInterval, byte InterfaceTransmissionDelay, ushort HelloInterval, ushort RouterDeadInterval, string AuthenticationType, string AuthenticationKey, RouterRow parentRouterRowByRouter_PointToMultiPointInterface) {
+                PointToMultiPointInterfaceRow rowPointToMultiPointInterfaceRow = ((PointToMultiPointInterfaceRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ifIndex,
+                        AreaID,
+                        InterfaceOutputCost,
+                        RetransmissionInterval,
+                        InterfaceTransmissionDelay,
+                        HelloInterval,
+                        RouterDeadInterval,
+                        AuthenticationType,
+                        AuthenticationKey,
+                        null,
+                        parentRouterRowByRouter_PointToMultiPointInterface[2]};
+                rowPointToMultiPointInterfaceRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowPointToMultiPointInterfaceRow);
+                return rowPointToMultiPointInterfaceRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddPointToMultiPointInterfaceRow(PointToMultiPointInterfaceRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PointToMultiPointInterfaceDataTable cln = ((PointToMultiPointInterfaceDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataTable CreateInstance() {
+                return new PointToMultiPointInterfaceDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnifIndex = base.Columns["ifIndex"];
+                this.columnAreaID = base.Columns["AreaID"];
+                this.columnInterfaceOutputCost = base.Columns["InterfaceOutputCost"];
+                this.columnRetransmissionInterval = base.Columns["RetransmissionInterval"];
+                this.columnInterfaceTransmissionDelay = base.Columns["InterfaceTransmissionDelay"];
+                this.columnHelloInterval = base.Columns["HelloInterval"];
+                this.columnRouterDeadInterval = base.Columns["RouterDeadInterval"];
+                this.columnAuthenticationType = base.Columns["AuthenticationType"];
+                this.columnAuthenticationKey = base.Columns["AuthenticationKey"];
+                this.columnPointToMultiPointInterface_Id = base.Columns["PointToMultiPointInterface_Id"];
+                this.columnRouter_Id = base.Columns["Router_Id"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnifIndex = new DataColumn("ifIndex", typeof(byte), null, MappingType.Attribute);
+                base.Columns.Add(this.columnifIndex);
+                this.columnAreaID = new DataColumn("AreaID", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnAreaID);
+                this.columnInterfaceOutputCost = new DataColumn("InterfaceOutputCost", typeof(ulong), null, MappingType.Element);
+                base.Columns.Add(this.columnInterfaceOutputCost);
+                this.columnRetransmissionInterval = new DataColumn("RetransmissionInterval", typeof(ushort), null, MappingType.Element);
+                base.Columns.Add(this.columnRetransmissionInterval);
+                this.columnInterfaceTransmissionDelay = new DataColumn("InterfaceTransmissionDelay", typeof(byte), null, MappingType.Element);
+                base.Columns.Add(this.columnInterfaceTransmissionDelay);
+                this.columnHelloInterval = new DataColumn("HelloInterval", typeof(ushort), null, MappingType.Element);
+                base.Columns.Add(this.columnHelloInterval);
+                this.columnRouterDeadInterval = new DataColumn("RouterDeadInterval", typeof(ushort), null, MappingType.Element);
+                base.Columns.Add(this.columnRouterDeadInterval);
+                this.columnAuthenticationType = new DataColumn("AuthenticationType", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnAuthenticationType);
+                this.columnAuthenticationKey = new DataColumn("AuthenticationKey", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnAuthenticationKey);
+                this.columnPointToMultiPointInterface_Id = new DataColumn("PointToMultiPointInterface_Id", typeof(int), null, MappingType.Hidden);
+                base.Columns.Add(this.columnPointToMultiPointInterface_Id);
+                this.columnRouter_Id = new DataColumn("Router_Id", typeof(int), null, MappingType.Hidden);
+                base.Columns.Add(this.columnRouter_Id);
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
+                                this.columnPointToMultiPointInterface_Id}, true));
+                this.columnifIndex.AllowDBNull = false;
+                this.columnifIndex.Namespace = "";
+                this.columnAreaID.AllowDBNull = false;
+                this.columnInterfaceOutputCost.AllowDBNull = false;
+                this.columnRetransmissionInterval.AllowDBNull = false;
+                this.columnInterfaceTransmissionDelay.AllowDBNull = false;
+                this.columnHelloInterval.AllowDBNull = false;
+                this.columnRouterDeadInterval.AllowDBNull = false;
+                this.columnAuthenticationType.AllowDBNull = false;
+                this.columnAuthenticationKey.AllowDBNull = false;
+                this.columnPointToMultiPointInterface_Id.AutoIncrement = true;
+                this.columnPointToMultiPointInterface_Id.AllowDBNull = false;
+                this.columnPointToMultiPointInterface_Id.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PointToMultiPointInterfaceRow NewPointToMultiPointInterfaceRow() {
+                return ((PointToMultiPointInterfaceRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PointToMultiPointInterfaceRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PointToMultiPointInterfaceRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                this.raise_PointToMultiPointInterfaceRowChanged(this, new PointToMultiPointInterfaceRowChangeEvent(((PointToMultiPointInterfaceRow)(e.Row)), e.Action));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                this.raise_PointToMultiPointInterfaceRowChanging(this, new PointToMultiPointInterfaceRowChangeEvent(((PointToMultiPointInterfaceRow)(e.Row)), e.Action));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                this.raise_PointToMultiPointInterfaceRowDeleted(this, new PointToMultiPointInterfaceRowChangeEvent(((PointToMultiPointInterfaceRow)(e.Row)), e.Action));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                this.raise_PointToMultiPointInterfaceRowDeleting(this, new PointToMultiPointInterfaceRowChangeEvent(((PointToMultiPointInterfaceRow)(e.Row)), e.Action));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemovePointToMultiPointInterfaceRow(PointToMultiPointInterfaceRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                NewDataSet ds = new NewDataSet();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "PointToMultiPointInterfaceDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+        
+        [Serializable()]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AdvertisedExternalNetworkDataTable : DataTable, IEnumerable {
+            
+            private DataColumn columnAddress;
+            private DataColumn columnMask;
+            private DataColumn columnExternalInterface_Id;
+
+            public event AdvertisedExternalNetworkRowChangeEventHandler AdvertisedExternalNetworkRowChanging;
+            protected void raise_AdvertisedExternalNetworkRowChanging(object value0, AdvertisedExternalNetworkRowChangeEvent value1) {
+                AdvertisedExternalNetworkRowChangeEventHandler handler = null;
+                handler = this.AdvertisedExternalNetworkRowChanging;
+                if ((handler != null)) {
+                    handler(value0, value1);
+                }
+            }
+
+            public event AdvertisedExternalNetworkRowChangeEventHandler AdvertisedExternalNetworkRowChanged;
+            protected void raise_AdvertisedExternalNetworkRowChanged(object value0, AdvertisedExternalNetworkRowChangeEvent value1) {
+                AdvertisedExternalNetworkRowChangeEventHandler handler = null;
+                handler = this.AdvertisedExternalNetworkRowChanged;
+                if ((handler != null)) {
+                    handler(value0, value1);
+                }
+            }
+
+            public event AdvertisedExternalNetworkRowChangeEventHandler AdvertisedExternalNetworkRowDeleting;
+            protected void raise_AdvertisedExternalNetworkRowDeleting(object value0, AdvertisedExternalNetworkRowChangeEvent value1) {
+                AdvertisedExternalNetworkRowChangeEventHandler handler = null;
+                handler = this.AdvertisedExternalNetworkRowDeleting;
+                if ((handler != null)) {
+                    handler(value0, value1);
+                }
+            }
+
+            public event AdvertisedExternalNetworkRowChangeEventHandler AdvertisedExternalNetworkRowDeleted;
+            protected void raise_AdvertisedExternalNetworkRowDeleted(object value0, AdvertisedExternalNetworkRowChangeEvent value1) {
+                AdvertisedExternalNetworkRowChangeEventHandler handler = null;
+                handler = this.AdvertisedExternalNetworkRowDeleted;
+                if ((handler != null)) {
+                    handler(value0, value1);
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected AdvertisedExternalNetworkDataTable(SerializationInfo info, StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AdvertisedExternalNetworkDataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AdvertisedExternalNetworkDataTable() {
+                this.TableName = "AdvertisedExternalNetwork";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn AddressColumn {
+                get {
+                    return this.columnAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn MaskColumn {
+                get {
+                    return this.columnMask;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn ExternalInterface_IdColumn {
+                get {
+                    return this.columnExternalInterface_Id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AdvertisedExternalNetworkRow this[int index] {
+                get {
+                    return ((AdvertisedExternalNetworkRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AdvertisedExternalNetworkRow AddAdvertisedExternalNetworkRow(string Address, string Mask, ExternalInterfaceRow parentExternalInterfaceRowByExternalInterface_AdvertisedExternalNetwork) {
+                AdvertisedExternalNetworkRow rowAdvertisedExternalNetworkRow = ((AdvertisedExternalNetworkRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Address,
+                        Mask,
+                        parentExternalInterfaceRowByExternalInterface_AdvertisedExternalNetwork[3]};
+                rowAdvertisedExternalNetworkRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowAdvertisedExternalNetworkRow);
+                return rowAdvertisedExternalNetworkRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddAdvertisedExternalNetworkRow(AdvertisedExternalNetworkRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                AdvertisedExternalNetworkDataTable cln = ((AdvertisedExternalNetworkDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataTable CreateInstance() {
+                return new AdvertisedExternalNetworkDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnAddress = base.Columns["Address"];
+                this.columnMask = base.Columns["Mask"];
+                this.columnExternalInterface_Id = base.Columns["ExternalInterface_Id"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnAddress = new DataColumn("Address", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnAddress);
+                this.columnMask = new DataColumn("Mask", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnMask);
+                this.columnExternalInterface_Id = new DataColumn("ExternalInterface_Id", typeof(int), null, MappingType.Hidden);
+                base.Columns.Add(this.columnExternalInterface_Id);
+                this.columnAddress.AllowDBNull = false;
+                this.columnMask.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AdvertisedExternalNetworkRow NewAdvertisedExternalNetworkRow() {
+                return ((AdvertisedExternalNetworkRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new AdvertisedExternalNetworkRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(AdvertisedExternalNetworkRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                this.raise_AdvertisedExternalNetworkRowChanged(this, new AdvertisedExternalNetworkRowChangeEvent(((AdvertisedExternalNetworkRow)(e.Row)), e.Action));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                this.raise_AdvertisedExternalNetworkRowChanging(this, new AdvertisedExternalNetworkRowChangeEvent(((AdvertisedExternalNetworkRow)(e.Row)), e.Action));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                this.raise_AdvertisedExternalNetworkRowDeleted(this, new AdvertisedExternalNetworkRowChangeEvent(((AdvertisedExternalNetworkRow)(e.Row)), e.Action));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                this.raise_AdvertisedExternalNetworkRowDeleting(this, new AdvertisedExternalNetworkRowChangeEvent(((AdvertisedExternalNetworkRow)(e.Row)), e.Action));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveAdvertisedExternalNetworkRow(AdvertisedExternalNetworkRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+    }
+}
