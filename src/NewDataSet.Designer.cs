@@ -9,7 +9,175 @@ namespace SOLRIVIK {
     using System.Runtime.Serialization;
 
     public partial class NewDataSet : DataSet {
+        
+        private RouterDataTable tableRouter;
+        
+        private PointToMultiPointInterfaceDataTable tablePointToMultiPointInterface;
+        
+        private ExternalInterfaceDataTable tableExternalInterface;
+        
+        private AdvertisedExternalNetworkDataTable tableAdvertisedExternalNetwork;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public NewDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public RouterDataTable Router {
+            get {
+                return this.tableRouter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PointToMultiPointInterfaceDataTable PointToMultiPointInterface {
+            get {
+                return this.tablePointToMultiPointInterface;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ExternalInterfaceDataTable ExternalInterface {
+            get {
+                return this.tableExternalInterface;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public AdvertisedExternalNetworkDataTable AdvertisedExternalNetwork {
+            get {
+                return this.tableAdvertisedExternalNetwork;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "NewDataSet";
+            this.tableRouter = new RouterDataTable();
+            base.Tables.Add(this.tableRouter);
+            this.tablePointToMultiPointInterface = new PointToMultiPointInterfaceDataTable();
+            base.Tables.Add(this.tablePointToMultiPointInterface);
+            this.tableExternalInterface = new ExternalInterfaceDataTable();
+            base.Tables.Add(this.tableExternalInterface);
+            this.tableAdvertisedExternalNetwork = new AdvertisedExternalNetworkDataTable();
+            base.Tables.Add(this.tableAdvertisedExternalNetwork);
+            DataRelation relationRouter_PointToMultiPointInterface = new DataRelation("Router_PointToMultiPointInterface", this.tableRouter.Columns["Router_Id"], this.tablePointToMultiPointInterface.Router_IdColumn);
+            relationRouter_PointToMultiPointInterface.Nested = true;
+            this.Relations.Add(relationRouter_PointToMultiPointInterface);
+            DataRelation relationExternalInterface_AdvertisedExternalNetwork = new DataRelation("ExternalInterface_AdvertisedExternalNetwork", this.tableExternalInterface.Columns["ExternalInterface_Id"], this.tableAdvertisedExternalNetwork.ExternalInterface_IdColumn);
+            relationExternalInterface_AdvertisedExternalNetwork.Nested = true;
+            this.Relations.Add(relationExternalInterface_AdvertisedExternalNetwork);
+        }
+        
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void PointToMultiPointInterfaceRowChangeEventHandler(object sender, PointToMultiPointInterfaceRowChangeEvent e);
+        
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void AdvertisedExternalNetworkRowChangeEventHandler(object sender, AdvertisedExternalNetworkRowChangeEvent e);
+        
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class RouterDataTable : DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RouterDataTable() {
+                this.TableName = "Router";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataTable CreateInstance() {
+                return new RouterDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                base.Columns.Add(new DataColumn("Name", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("RouterID", typeof(string), null, MappingType.Element));
+                DataColumn columnRouter_Id = new DataColumn("Router_Id", typeof(int), null, MappingType.Hidden);
+                base.Columns.Add(columnRouter_Id);
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
+                                columnRouter_Id}, true));
+                columnRouter_Id.AutoIncrement = true;
+                columnRouter_Id.AllowDBNull = false;
+                columnRouter_Id.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new RouterRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(RouterRow);
+            }
+        }
+        
+        [Serializable()]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PointToMultiPointInterfaceDataTable : DataTable, IEnumerable {
+            
+            private DataColumn columnifIndex;
+            private DataColumn columnAreaID;
+            private DataColumn columnInterfaceOutputCost;
+            private DataColumn columnRetransmissionInterval;
+            private DataColumn columnInterfaceTransmissionDelay;
+            private DataColumn columnHelloInterval;
+            private DataColumn columnRouterDeadInterval;
+            private DataColumn columnAuthenticationType;
+            private DataColumn columnAuthenticationKey;
+            private DataColumn columnPointToMultiPointInterface_Id;
+            private DataColumn columnRouter_Id;
+
+            public event PointToMultiPointInterfaceRowChangeEventHandler PointToMultiPointInterfaceRowChanging;
+            protected void raise_PointToMultiPointInterfaceRowChanging(object value0, PointToMultiPointInterfaceRowChangeEvent value1) {
+                PointToMultiPointInterfaceRowChangeEventHandler handler = null;
+                handler = this.PointToMultiPointInterfaceRowChanging;
+                if ((handler != null)) {
+                    handler(value0, value1);
+                }
+            }
+
+            public event PointToMultiPointInterfaceRowChangeEventHandler PointToMultiPointInterfaceRowChanged;
+            protected void raise_PointToMultiPointInterfaceRowChanged(object value0, PointToMultiPointInterfaceRowChangeEvent value1) {
+                PointToMultiPointInterfaceRowChangeEventHandler handler = null;
+                handler = this.PointToMultiPointInterfaceRowChanged;
+                if ((handler != null)) {
+                    handler(value0, value1);
+                }
+            }
+
+            public event PointToMultiPointInterfaceRowChangeEventHandler PointToMultiPointInterfaceRowDeleting;
+            protected void raise_PointToMultiPointInterfaceRowDeleting(object value0, PointToMultiPointInterfaceRowChangeEvent value1) {
+                PointToMultiPointInterfaceRowChangeEventHandler handler = null;
+                handler = this.PointToMultiPointInterfaceRowDeleting;
+                if ((handler != null)) {
+                    handler(value0, value1);
+                }
+            }
+
+            public event PointToMultiPointInterfaceRowChangeEventHandler PointToMultiPointInterfaceRowDeleted;
+            protected void raise_PointToMultiPointInterfaceRowDeleted(object value0, PointToMultiPointInterfaceRowChangeEvent value1) {
+                PointToMultiPointInterfaceRowChangeEventHandler handler = null;
+                handler = this.PointToMultiPointInterfaceRowDeleted;
+                if ((handler != null)) {
+                    handler(value0, value1);
+                }
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected PointToMultiPointInterfaceDataTable(SerializationInfo info, StreamingContext context) : 
@@ -305,6 +473,47 @@ namespace SOLRIVIK {
             }
         }
         
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ExternalInterfaceDataTable : DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ExternalInterfaceDataTable() {
+                this.TableName = "ExternalInterface";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataTable CreateInstance() {
+                return new ExternalInterfaceDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                base.Columns.Add(new DataColumn("ifIndex", typeof(byte), null, MappingType.Attribute));
+                base.Columns.Add(new DataColumn("Address", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Mask", typeof(string), null, MappingType.Element));
+                DataColumn columnExternalInterface_Id = new DataColumn("ExternalInterface_Id", typeof(int), null, MappingType.Hidden);
+                base.Columns.Add(columnExternalInterface_Id);
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
+                                columnExternalInterface_Id}, true));
+                columnExternalInterface_Id.AutoIncrement = true;
+                columnExternalInterface_Id.AllowDBNull = false;
+                columnExternalInterface_Id.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new ExternalInterfaceRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(ExternalInterfaceRow);
+            }
+        }
+        
         [Serializable()]
         [XmlSchemaProvider("GetTypedTableSchema")]
         [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -511,6 +720,98 @@ namespace SOLRIVIK {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveAdvertisedExternalNetworkRow(AdvertisedExternalNetworkRow row) {
                 this.Rows.Remove(row);
+            }
+        }
+        
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class RouterRow : DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RouterRow(DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class PointToMultiPointInterfaceRow : DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PointToMultiPointInterfaceRow(DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ExternalInterfaceRow : DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ExternalInterfaceRow(DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AdvertisedExternalNetworkRow : DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AdvertisedExternalNetworkRow(DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PointToMultiPointInterfaceRowChangeEvent : EventArgs {
+            
+            private PointToMultiPointInterfaceRow eventRow;
+            
+            private DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PointToMultiPointInterfaceRowChangeEvent(PointToMultiPointInterfaceRow row, DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PointToMultiPointInterfaceRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class AdvertisedExternalNetworkRowChangeEvent : EventArgs {
+            
+            private AdvertisedExternalNetworkRow eventRow;
+            
+            private DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AdvertisedExternalNetworkRowChangeEvent(AdvertisedExternalNetworkRow row, DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AdvertisedExternalNetworkRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }
