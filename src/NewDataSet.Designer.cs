@@ -8,6 +8,7 @@ namespace SOLRIVIK {
     using System.Collections;
     using System.Runtime.Serialization;
 
+    [Serializable()]
     public partial class NewDataSet : DataSet {
         
         private RouterDataTable tableRouter;
@@ -23,6 +24,35 @@ namespace SOLRIVIK {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected NewDataSet(SerializationInfo info, StreamingContext context) : 
+                base(info, context, false) {
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == SchemaSerializationMode.IncludeSchema)) {
+                DataSet ds = new DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["Router"] != null)) {
+                    base.Tables.Add(new RouterDataTable(ds.Tables["Router"]));
+                }
+                if ((ds.Tables["PointToMultiPointInterface"] != null)) {
+                    base.Tables.Add(new PointToMultiPointInterfaceDataTable(ds.Tables["PointToMultiPointInterface"]));
+                }
+                if ((ds.Tables["ExternalInterface"] != null)) {
+                    base.Tables.Add(new ExternalInterfaceDataTable(ds.Tables["ExternalInterface"]));
+                }
+                if ((ds.Tables["AdvertisedExternalNetwork"] != null)) {
+                    base.Tables.Add(new AdvertisedExternalNetworkDataTable(ds.Tables["AdvertisedExternalNetwork"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Merge(ds, false, MissingSchemaAction.Add);
+                this.InitVars(true);
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -62,6 +92,24 @@ namespace SOLRIVIK {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableRouter = ((RouterDataTable)(base.Tables["Router"]));
+            this.tablePointToMultiPointInterface = ((PointToMultiPointInterfaceDataTable)(base.Tables["PointToMultiPointInterface"]));
+            if ((initTable == true)) {
+                if ((this.tablePointToMultiPointInterface != null)) {
+                    this.tablePointToMultiPointInterface.InitVars();
+                }
+            }
+            this.tableExternalInterface = ((ExternalInterfaceDataTable)(base.Tables["ExternalInterface"]));
+            this.tableAdvertisedExternalNetwork = ((AdvertisedExternalNetworkDataTable)(base.Tables["AdvertisedExternalNetwork"]));
+            if ((initTable == true)) {
+                if ((this.tableAdvertisedExternalNetwork != null)) {
+                    this.tableAdvertisedExternalNetwork.InitVars();
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "NewDataSet";
             this.tableRouter = new RouterDataTable();
@@ -88,6 +136,22 @@ namespace SOLRIVIK {
         
         [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class RouterDataTable : DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RouterDataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RouterDataTable() {
@@ -477,6 +541,22 @@ namespace SOLRIVIK {
         public partial class ExternalInterfaceDataTable : DataTable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ExternalInterfaceDataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ExternalInterfaceDataTable() {
                 this.TableName = "ExternalInterface";
                 this.BeginInit();
@@ -720,6 +800,35 @@ namespace SOLRIVIK {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveAdvertisedExternalNetworkRow(AdvertisedExternalNetworkRow row) {
                 this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                NewDataSet ds = new NewDataSet();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "AdvertisedExternalNetworkDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
             }
         }
         
