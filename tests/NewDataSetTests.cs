@@ -1,6 +1,9 @@
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Xml.Schema;
+using System.Xml.Serialization;
 using SOLRIVIK;
 using Xunit;
 
@@ -109,5 +112,66 @@ public class NewDataSetTests {
         NewDataSet.AdvertisedExternalNetworkDataTable a = (NewDataSet.AdvertisedExternalNetworkDataTable)ds.AdvertisedExternalNetwork.Copy();
         Assert.Equal("192.168.0.0", a[0][a.AddressColumn]);
         Assert.Same(a.Columns["Mask"], a.MaskColumn);
+    }
+
+    static T XmlRoundTrip<T>(T table) {
+        XmlSerializer serializer = new XmlSerializer(typeof(T));
+        StringWriter xml = new StringWriter();
+        serializer.Serialize(xml, table);
+        return (T)serializer.Deserialize(new StringReader(xml.ToString()));
+    }
+
+#pragma warning disable SYSLIB0011
+    static T FormatterRoundTrip<T>(T value) {
+        MemoryStream stream = new MemoryStream();
+        new BinaryFormatter().Serialize(stream, value);
+        stream.Position = 0;
+        return (T)new BinaryFormatter().Deserialize(stream);
+    }
+#pragma warning restore SYSLIB0011
+
+    static NewDataSet.PointToMultiPointInterfaceDataTable StandaloneInterfaces() {
+        NewDataSet.PointToMultiPointInterfaceDataTable t = new NewDataSet.PointToMultiPointInterfaceDataTable();
+        t.Rows.Add((byte)1, "0.0.0.0", 10, 5, 1, 10, 40, "none", "", null, 0);
+        t.Rows.Add((byte)2, "0.0.0.1", 20, 5, 1, 15, 60, "simple", "key", null, 0);
+        return t;
+    }
+
+    static NewDataSet.AdvertisedExternalNetworkDataTable StandaloneNetworks() {
+        NewDataSet.AdvertisedExternalNetworkDataTable t = new NewDataSet.AdvertisedExternalNetworkDataTable();
+        t.Rows.Add("192.168.0.0", "255.255.255.0", 0);
+        t.Rows.Add("172.16.0.0", "255.240.0.0", 0);
+        return t;
+    }
+
+    [Fact]
+    public void XmlSerializerRoundTripsStandaloneTables() {
+        NewDataSet.PointToMultiPointInterfaceDataTable p = XmlRoundTrip(StandaloneInterfaces());
+        Assert.Equal(2, p.Count);
+        Assert.Equal((ushort)15, p[1][p.HelloIntervalColumn]);
+        NewDataSet.AdvertisedExternalNetworkDataTable a = XmlRoundTrip(StandaloneNetworks());
+        Assert.Equal(2, a.Count);
+        Assert.Equal("255.240.0.0", a[1][a.MaskColumn]);
+        XmlSchemas schemas = new XmlSchemas();
+        new XmlSchemaExporter(schemas).ExportTypeMapping(new XmlReflectionImporter().ImportTypeMapping(typeof(NewDataSet.AdvertisedExternalNetworkDataTable)));
+        StringWriter xsd = new StringWriter();
+        foreach (XmlSchema schema in schemas) schema.Write(xsd);
+        Assert.Contains("fixed=\"AdvertisedExternalNetworkDataTable\"", xsd.ToString());
+    }
+
+    [Fact]
+    public void FormatterRoundTripsTablesAndTheTypedDataSet() {
+        NewDataSet.PointToMultiPointInterfaceDataTable p = FormatterRoundTrip(StandaloneInterfaces());
+        Assert.Equal("0.0.0.1", p[1][p.AreaIDColumn]);
+        NewDataSet.AdvertisedExternalNetworkDataTable a = FormatterRoundTrip(StandaloneNetworks());
+        Assert.Equal("172.16.0.0", a[1][a.AddressColumn]);
+        NewDataSet ds = FormatterRoundTrip(Filled());
+        Assert.Same(ds.Tables["Router"], ds.Router);
+        Assert.Same(ds.Tables["ExternalInterface"], ds.ExternalInterface);
+        Assert.Equal(2, ds.Relations.Count);
+        Assert.True(ds.Relations["Router_PointToMultiPointInterface"].Nested);
+        Assert.Equal("r2", ds.PointToMultiPointInterface[1].GetParentRow("Router_PointToMultiPointInterface")["Name"]);
+        Assert.Equal("10.1.0.1", ds.AdvertisedExternalNetwork[0].GetParentRow("ExternalInterface_AdvertisedExternalNetwork")["Address"]);
+        Assert.Equal((ushort)15, ds.PointToMultiPointInterface[1][ds.PointToMultiPointInterface.HelloIntervalColumn]);
     }
 }
