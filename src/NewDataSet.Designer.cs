@@ -208,38 +208,38 @@ namespace SOLRIVIK {
             private DataColumn columnRouter_Id;
 
             public event PointToMultiPointInterfaceRowChangeEventHandler PointToMultiPointInterfaceRowChanging;
-            protected void raise_PointToMultiPointInterfaceRowChanging(object value0, PointToMultiPointInterfaceRowChangeEvent value1) {
+            protected void raise_PointToMultiPointInterfaceRowChanging(object sender, PointToMultiPointInterfaceRowChangeEvent e) {
                 PointToMultiPointInterfaceRowChangeEventHandler handler = null;
                 handler = this.PointToMultiPointInterfaceRowChanging;
                 if ((handler != null)) {
-                    handler(value0, value1);
+                    handler(sender, e);
                 }
             }
 
             public event PointToMultiPointInterfaceRowChangeEventHandler PointToMultiPointInterfaceRowChanged;
-            protected void raise_PointToMultiPointInterfaceRowChanged(object value0, PointToMultiPointInterfaceRowChangeEvent value1) {
+            protected void raise_PointToMultiPointInterfaceRowChanged(object sender, PointToMultiPointInterfaceRowChangeEvent e) {
                 PointToMultiPointInterfaceRowChangeEventHandler handler = null;
                 handler = this.PointToMultiPointInterfaceRowChanged;
                 if ((handler != null)) {
-                    handler(value0, value1);
+                    handler(sender, e);
                 }
             }
 
             public event PointToMultiPointInterfaceRowChangeEventHandler PointToMultiPointInterfaceRowDeleting;
-            protected void raise_PointToMultiPointInterfaceRowDeleting(object value0, PointToMultiPointInterfaceRowChangeEvent value1) {
+            protected void raise_PointToMultiPointInterfaceRowDeleting(object sender, PointToMultiPointInterfaceRowChangeEvent e) {
                 PointToMultiPointInterfaceRowChangeEventHandler handler = null;
                 handler = this.PointToMultiPointInterfaceRowDeleting;
                 if ((handler != null)) {
-                    handler(value0, value1);
+                    handler(sender, e);
                 }
             }
 
             public event PointToMultiPointInterfaceRowChangeEventHandler PointToMultiPointInterfaceRowDeleted;
-            protected void raise_PointToMultiPointInterfaceRowDeleted(object value0, PointToMultiPointInterfaceRowChangeEvent value1) {
+            protected void raise_PointToMultiPointInterfaceRowDeleted(object sender, PointToMultiPointInterfaceRowChangeEvent e) {
                 PointToMultiPointInterfaceRowChangeEventHandler handler = null;
                 handler = this.PointToMultiPointInterfaceRowDeleted;
                 if ((handler != null)) {
-                    handler(value0, value1);
+                    handler(sender, e);
                 }
             }
 
@@ -604,38 +604,38 @@ namespace SOLRIVIK {
             private DataColumn columnExternalInterface_Id;
 
             public event AdvertisedExternalNetworkRowChangeEventHandler AdvertisedExternalNetworkRowChanging;
-            protected void raise_AdvertisedExternalNetworkRowChanging(object value0, AdvertisedExternalNetworkRowChangeEvent value1) {
+            protected void raise_AdvertisedExternalNetworkRowChanging(object sender, AdvertisedExternalNetworkRowChangeEvent e) {
                 AdvertisedExternalNetworkRowChangeEventHandler handler = null;
                 handler = this.AdvertisedExternalNetworkRowChanging;
                 if ((handler != null)) {
-                    handler(value0, value1);
+                    handler(sender, e);
                 }
             }
 
             public event AdvertisedExternalNetworkRowChangeEventHandler AdvertisedExternalNetworkRowChanged;
-            protected void raise_AdvertisedExternalNetworkRowChanged(object value0, AdvertisedExternalNetworkRowChangeEvent value1) {
+            protected void raise_AdvertisedExternalNetworkRowChanged(object sender, AdvertisedExternalNetworkRowChangeEvent e) {
                 AdvertisedExternalNetworkRowChangeEventHandler handler = null;
                 handler = this.AdvertisedExternalNetworkRowChanged;
                 if ((handler != null)) {
-                    handler(value0, value1);
+                    handler(sender, e);
                 }
             }
 
             public event AdvertisedExternalNetworkRowChangeEventHandler AdvertisedExternalNetworkRowDeleting;
-            protected void raise_AdvertisedExternalNetworkRowDeleting(object value0, AdvertisedExternalNetworkRowChangeEvent value1) {
+            protected void raise_AdvertisedExternalNetworkRowDeleting(object sender, AdvertisedExternalNetworkRowChangeEvent e) {
                 AdvertisedExternalNetworkRowChangeEventHandler handler = null;
                 handler = this.AdvertisedExternalNetworkRowDeleting;
                 if ((handler != null)) {
-                    handler(value0, value1);
+                    handler(sender, e);
                 }
             }
 
             public event AdvertisedExternalNetworkRowChangeEventHandler AdvertisedExternalNetworkRowDeleted;
-            protected void raise_AdvertisedExternalNetworkRowDeleted(object value0, AdvertisedExternalNetworkRowChangeEvent value1) {
+            protected void raise_AdvertisedExternalNetworkRowDeleted(object sender, AdvertisedExternalNetworkRowChangeEvent e) {
                 AdvertisedExternalNetworkRowChangeEventHandler handler = null;
                 handler = this.AdvertisedExternalNetworkRowDeleted;
                 if ((handler != null)) {
-                    handler(value0, value1);
+                    handler(sender, e);
                 }
             }
 
