@@ -209,8 +209,7 @@ namespace SOLRIVIK {
 
             public event PointToMultiPointInterfaceRowChangeEventHandler PointToMultiPointInterfaceRowChanging;
             protected void raise_PointToMultiPointInterfaceRowChanging(object sender, PointToMultiPointInterfaceRowChangeEvent e) {
-                PointToMultiPointInterfaceRowChangeEventHandler handler = null;
-                handler = this.PointToMultiPointInterfaceRowChanging;
+                PointToMultiPointInterfaceRowChangeEventHandler handler = this.PointToMultiPointInterfaceRowChanging;
                 if ((handler != null)) {
                     handler(sender, e);
                 }
@@ -218,8 +217,7 @@ namespace SOLRIVIK {
 
             public event PointToMultiPointInterfaceRowChangeEventHandler PointToMultiPointInterfaceRowChanged;
             protected void raise_PointToMultiPointInterfaceRowChanged(object sender, PointToMultiPointInterfaceRowChangeEvent e) {
-                PointToMultiPointInterfaceRowChangeEventHandler handler = null;
-                handler = this.PointToMultiPointInterfaceRowChanged;
+                PointToMultiPointInterfaceRowChangeEventHandler handler = this.PointToMultiPointInterfaceRowChanged;
                 if ((handler != null)) {
                     handler(sender, e);
                 }
@@ -227,8 +225,7 @@ namespace SOLRIVIK {
 
             public event PointToMultiPointInterfaceRowChangeEventHandler PointToMultiPointInterfaceRowDeleting;
             protected void raise_PointToMultiPointInterfaceRowDeleting(object sender, PointToMultiPointInterfaceRowChangeEvent e) {
-                PointToMultiPointInterfaceRowChangeEventHandler handler = null;
-                handler = this.PointToMultiPointInterfaceRowDeleting;
+                PointToMultiPointInterfaceRowChangeEventHandler handler = this.PointToMultiPointInterfaceRowDeleting;
                 if ((handler != null)) {
                     handler(sender, e);
                 }
@@ -236,8 +233,7 @@ namespace SOLRIVIK {
 
             public event PointToMultiPointInterfaceRowChangeEventHandler PointToMultiPointInterfaceRowDeleted;
             protected void raise_PointToMultiPointInterfaceRowDeleted(object sender, PointToMultiPointInterfaceRowChangeEvent e) {
-                PointToMultiPointInterfaceRowChangeEventHandler handler = null;
-                handler = this.PointToMultiPointInterfaceRowDeleted;
+                PointToMultiPointInterfaceRowChangeEventHandler handler = this.PointToMultiPointInterfaceRowDeleted;
                 if ((handler != null)) {
                     handler(sender, e);
                 }
@@ -605,8 +601,7 @@ namespace SOLRIVIK {
 
             public event AdvertisedExternalNetworkRowChangeEventHandler AdvertisedExternalNetworkRowChanging;
             protected void raise_AdvertisedExternalNetworkRowChanging(object sender, AdvertisedExternalNetworkRowChangeEvent e) {
-                AdvertisedExternalNetworkRowChangeEventHandler handler = null;
-                handler = this.AdvertisedExternalNetworkRowChanging;
+                AdvertisedExternalNetworkRowChangeEventHandler handler = this.AdvertisedExternalNetworkRowChanging;
                 if ((handler != null)) {
                     handler(sender, e);
                 }
@@ -614,8 +609,7 @@ namespace SOLRIVIK {
 
             public event AdvertisedExternalNetworkRowChangeEventHandler AdvertisedExternalNetworkRowChanged;
             protected void raise_AdvertisedExternalNetworkRowChanged(object sender, AdvertisedExternalNetworkRowChangeEvent e) {
-                AdvertisedExternalNetworkRowChangeEventHandler handler = null;
-                handler = this.AdvertisedExternalNetworkRowChanged;
+                AdvertisedExternalNetworkRowChangeEventHandler handler = this.AdvertisedExternalNetworkRowChanged;
                 if ((handler != null)) {
                     handler(sender, e);
                 }
@@ -623,8 +617,7 @@ namespace SOLRIVIK {
 
             public event AdvertisedExternalNetworkRowChangeEventHandler AdvertisedExternalNetworkRowDeleting;
             protected void raise_AdvertisedExternalNetworkRowDeleting(object sender, AdvertisedExternalNetworkRowChangeEvent e) {
-                AdvertisedExternalNetworkRowChangeEventHandler handler = null;
-                handler = this.AdvertisedExternalNetworkRowDeleting;
+                AdvertisedExternalNetworkRowChangeEventHandler handler = this.AdvertisedExternalNetworkRowDeleting;
                 if ((handler != null)) {
                     handler(sender, e);
                 }
@@ -632,8 +625,7 @@ namespace SOLRIVIK {
 
             public event AdvertisedExternalNetworkRowChangeEventHandler AdvertisedExternalNetworkRowDeleted;
             protected void raise_AdvertisedExternalNetworkRowDeleted(object sender, AdvertisedExternalNetworkRowChangeEvent e) {
-                AdvertisedExternalNetworkRowChangeEventHandler handler = null;
-                handler = this.AdvertisedExternalNetworkRowDeleted;
+                AdvertisedExternalNetworkRowChangeEventHandler handler = this.AdvertisedExternalNetworkRowDeleted;
                 if ((handler != null)) {
                     handler(sender, e);
                 }
