@@ -91,9 +91,9 @@ public class NewDataSetTests {
     public void WriteXmlNestsChildrenAndReadXmlGivesThemBack() {
         StringWriter xml = new StringWriter();
         Filled().WriteXml(xml);
-        string text = xml.ToString();
-        Assert.Contains("<RouterID>2.2.2.2</RouterID>\n    <PointToMultiPointInterface ifIndex=\"1\">", text.Replace("\r", ""));
-        Assert.Contains("<Mask>255.255.0.0</Mask>\n    <AdvertisedExternalNetwork>", text.Replace("\r", ""));
+        string text = xml.ToString().Replace("\r", "");
+        Assert.Contains("<RouterID>2.2.2.2</RouterID>\n    <PointToMultiPointInterface ifIndex=\"1\">", text);
+        Assert.Contains("<Mask>255.255.0.0</Mask>\n    <AdvertisedExternalNetwork>", text);
         Assert.DoesNotContain("_Id", text);
         NewDataSet back = new NewDataSet();
         back.ReadXml(new StringReader(text));
